@@ -41,13 +41,12 @@ namespace GeneXus.Data
 		/// <summary>A command inside the store's transaction, which is opened on first use.</summary>
 		internal SqliteCommand CreateCommand(string sql)
 		{
-			if (transaction == null)
+			if (connection == null)
 			{
-				connection ??= new SqliteConnection(connectionString);
-				if (connection.State != ConnectionState.Open)
-					connection.Open();
-				transaction = connection.BeginTransaction();
+				connection = new SqliteConnection(connectionString);
+				connection.Open();
 			}
+			transaction ??= connection.BeginTransaction();
 			SqliteCommand command = connection.CreateCommand();
 			command.Transaction = transaction;
 			command.CommandText = sql;
