@@ -56,14 +56,16 @@ public class ainiciarambienteTests : IDisposable
 		""";
 
 	readonly string folder = Directory.CreateTempSubdirectory().FullName;
+	readonly string database;
 	readonly string configFile;
 
 	public ainiciarambienteTests()
 	{
+		database = Path.Combine(folder, "test.db");
 		configFile = Path.Combine(folder, "test.config");
 		File.WriteAllText(configFile, $"""
 			<configuration><connectionStrings>
-			<add name="Default" connectionString="Data Source={Path.Combine(folder, "test.db")}" />
+			<add name="Default" connectionString="Data Source={database}" />
 			</connectionStrings></configuration>
 			""");
 	}
@@ -73,7 +75,7 @@ public class ainiciarambienteTests : IDisposable
 	/// <summary>Runs the SQL on the test database and returns its rows, a line each, columns joined by '|'.</summary>
 	string Query(string sql)
 	{
-		using SqliteConnection connection = new SqliteConnection($"Data Source={Path.Combine(folder, "test.db")}");
+		using SqliteConnection connection = new SqliteConnection($"Data Source={database}");
 		connection.Open();
 		using SqliteCommand command = connection.CreateCommand();
 		command.CommandText = sql;
@@ -148,7 +150,7 @@ public class ainiciarambienteTests : IDisposable
 	{
 		Config.ConfigFileName = configFile;
 		Assert.Equal(1, Main(Path.Combine(folder, "missing.config")));
-		Assert.False(File.Exists(Path.Combine(folder, "test.db")));
+		Assert.False(File.Exists(database));
 		Assert.Equal(1, Main(configFile));
 		Assert.Equal("", Query("SELECT name FROM sqlite_master"));
 	}
