@@ -264,10 +264,6 @@ namespace GeneXus.Programs {
 			context.Gx_err = 0;
 		}
 		private short A223EmpresaCdgDgiSucPrincipal;
-		private int GX_INS27 ;
-		private int GX_INS38 ;
-		private int GX_INS28 ;
-		private int GX_INS21 ;
 		private long A1EmpresaId ;
 		private long A169EmpresaRUC ;
 		private decimal A227IvaTasaBasica ;
