@@ -260,7 +260,6 @@ namespace GeneXus.Programs {
 			}
 			pr_default = new DataStoreProvider(context, new ainiciarambiente__default(), cursorBuffers);
 			Gx_date = DateTimeUtil.Today( context);
-			Gx_date = DateTimeUtil.Today( context);
 			context.Gx_err = 0;
 		}
 		private short A223EmpresaCdgDgiSucPrincipal;
